@@ -2,9 +2,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-var panel = new GameObject();
-panel.AddComponent<RectTransform>();
-var info = panel.AddComponent<SelectionInfo>();
+var info = new GameObject().AddComponent<SelectionInfo>();
 info.Label = new GameObject().AddComponent<Text>();
 info.InfoText = new GameObject().AddComponent<Text>();
 info.VulnerabilitiesText = new GameObject().AddComponent<Text>();
@@ -16,4 +14,3 @@ info.SetScene(new Google2u.SceneListRow { _Info = args[2] });
 Console.WriteLine($"{info.Label.text}: {info.InfoText.text} | weaknesses shown: {info.Vulnerabilities.gameObject.activeSelf}");
 Console.WriteLine(Utils.CalculateLength(args[3], new Font(), 14));
 OSLogger.Log(args[3]);
-OSLogger.Instance.SendMessage("OnDestroy");

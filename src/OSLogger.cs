@@ -26,7 +26,7 @@ public class OSLogger : MonoBehaviour
         Debug.LogError("Opening log file: " + Application.persistentDataPath + "/OSLog.txt");
 
         // Passing true appends, keeping lines from earlier sessions.
-        OutputStream = new StreamWriter(Application.persistentDataPath + "/OSLog.txt", true);
+        OutputStream = new StreamWriter(Application.persistentDataPath + "/OSLog.txt", true) { AutoFlush = true };
     }
 
     public static void Log(string message)

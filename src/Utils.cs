@@ -11,6 +11,7 @@ public class Utils : MonoBehaviour {
 		int length = 0;
 		CharacterInfo characterInfo = new CharacterInfo();
 		char[] arr = text.ToCharArray ();
+		font.RequestCharactersInTexture(text, fontSize);
 		foreach (char c in arr)
 		{
 			Debug.LogError("CalculateLength font size: " + font.fontSize);

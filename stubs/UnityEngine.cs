@@ -16,8 +16,7 @@ namespace UnityEngine
 		public T GetComponent<T>() { return (T)(object)gameObject.components.Find(c => c is T); }
 		public void SendMessage(string methodName)
 		{
-			var method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			method?.Invoke(this, null);
+			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
 		}
 	}
 
@@ -50,10 +49,13 @@ namespace UnityEngine
 	public class Font
 	{
 		public int fontSize;
+		HashSet<(char, int)> rendered = new HashSet<(char, int)>();
+		public void RequestCharactersInTexture(string characters, int size) { foreach (char ch in characters) rendered.Add((ch, size)); }
 		public bool GetCharacterInfo(char ch, out CharacterInfo info, int size)
 		{
-			info = new CharacterInfo { advance = ch >= '\u1100' ? size : size / 2 };
-			return true;
+			bool found = rendered.Contains((ch, size));
+			info = new CharacterInfo { advance = !found ? 0 : ch >= '\u1100' ? size : size / 2 };
+			return found;
 		}
 	}
 }

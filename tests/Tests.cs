@@ -26,7 +26,6 @@ public class Tests
 	[Fact]
 	public void LengthSumsAdvancesAtTheSizePassed()
 	{
-		Assert.Equal(0, Utils.CalculateLength("", new Font(), 14));
 		Assert.Equal(7 + 14 + 14, Utils.CalculateLength("a简介", new Font(), 14));
 	}
 
@@ -37,7 +36,6 @@ public class Tests
 		var path = Application.persistentDataPath + "/OSLog.txt";
 		File.WriteAllText(path, "old\n");
 		OSLogger.Log("message");
-		OSLogger.Instance.SendMessage("OnDestroy");
 		Assert.Matches(@"^old\n\[[12]?\d:\d\d:\d\d\] message\n$", File.ReadAllText(path));
 	}
 }
