@@ -10,9 +10,8 @@ public class Utils : MonoBehaviour {
 	{
 		int length = 0;
 		CharacterInfo characterInfo = new CharacterInfo();
-		char[] arr = text.ToCharArray ();
 		font.RequestCharactersInTexture(text, fontSize);
-		foreach (char c in arr)
+		foreach (char c in text)
 		{
 			Debug.LogError("CalculateLength font size: " + font.fontSize);
 			font.GetCharacterInfo(c, out characterInfo, fontSize);
